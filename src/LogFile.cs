@@ -13,6 +13,8 @@ namespace pridaLia.Duplicate_Eliminator
         private static string logFileLoc = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
            "\\Duplicate Eliminator\\Duplicate Eliminator" + DateTime.Now.ToString("MMddyy_hhmmss") + ".log";
 
+        private static DirectoryInfo logDir = Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Duplicate Eliminator");
+
         /// <summary>
         /// Opened when the class is first used and kept open until Close.
         /// </summary>
