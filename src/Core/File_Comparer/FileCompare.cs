@@ -93,18 +93,11 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
                         fileA.Marked = true;
                         fileA.DuplicateGroup = counter;
                         AddFileToDuplicateList(fileA);
-                        // After counter++ the index jumps to the end of the equal-size run, so the
-                        // for loop resumes at the first file of the next size.
                         counter++;
-
-                        //Continue the search at the loc not marked
-                        i = startCompareLoc - 1;
                     }
                 }
 
-                // Pauses 100 ms for each pass of the outer loop, so 600 passes add at least one
-                // minute.
-                Thread.Sleep(100);
+                DetermineDelay();
             }
         }
         #endregion

@@ -1,0 +1,50 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+
+namespace pridaLia.Duplicate_Eliminator.GUI
+{
+    /// <summary>
+    /// Sorts the results list by the text of one column. Text that holds a whole number on both
+    /// rows, as in the Size and Duplicate Group columns, is compared as a number.
+    /// </summary>
+    class ListViewColumnSorter : IComparer
+    {
+        private int _sortColumn = 0;
+        /// <summary>
+        /// None until a column is clicked, so rows keep the order they were added in.
+        /// </summary>
+        private SortOrder _order = SortOrder.None;
+
+        public int SortColumn
+        {
+            get { return _sortColumn; }
+            set { _sortColumn = value; }
+        }
+
+        public SortOrder Order
+        {
+            get { return _order; }
+            set { _order = value; }
+        }
+
+        public int Compare(object x, object y)
+        {
+            if (_order == SortOrder.None)
+                return 0;
+
+            string textX = ((ListViewItem)x).SubItems[_sortColumn].Text;
+            string textY = ((ListViewItem)y).SubItems[_sortColumn].Text;
+            long numberX, numberY;
+            int result;
+            if (long.TryParse(textX, out numberX) && long.TryParse(textY, out numberY))
+                result = numberX.CompareTo(numberY);
+            else
+                result = String.Compare(textX, textY);
+
+            if (_order == SortOrder.Descending)
+                result = -result;
+            return result;
+        }
+    }
+}
