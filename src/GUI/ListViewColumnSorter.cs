@@ -10,11 +10,12 @@ namespace pridaLia.Duplicate_Eliminator.GUI
     /// </summary>
     class ListViewColumnSorter : IComparer
     {
-        private int _sortColumn = 0;
         /// <summary>
-        /// None until a column is clicked, so rows keep the order they were added in.
+        /// Rows start sorted by the Duplicate Group column, so each group stays together as rows
+        /// are added.
         /// </summary>
-        private SortOrder _order = SortOrder.None;
+        private int _sortColumn = 3;
+        private SortOrder _order = SortOrder.Ascending;
 
         public int SortColumn
         {
@@ -30,9 +31,6 @@ namespace pridaLia.Duplicate_Eliminator.GUI
 
         public int Compare(object x, object y)
         {
-            if (_order == SortOrder.None)
-                return 0;
-
             string textX = ((ListViewItem)x).SubItems[_sortColumn].Text;
             string textY = ((ListViewItem)y).SubItems[_sortColumn].Text;
             long numberX, numberY;

@@ -120,11 +120,12 @@ namespace DuplicateEliminator.Tests
         }
 
         [Fact]
-        public void ClickingAColumnSortsNumbersAsNumbersAndTextAsTextBothWays()
+        public void RowsStayByGroupAndAColumnClickSortsNumbersAsNumbersAndTextAsTextBothWays()
         {
             using (TestFiles files = new TestFiles())
             {
-                foreach (int size in new[] { 100, 9, 10 })
+                int[] sizes = { 100, 9, 10, 20, 21, 22, 23, 24, 25, 26, 27 };
+                foreach (int size in sizes)
                 {
                     files.Write("x" + size + "-1.txt", new string('x', size));
                     files.Write("x" + size + "-2.txt", new string('x', size));
@@ -141,11 +142,13 @@ namespace DuplicateEliminator.Tests
                         typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance)
                             .Invoke(list, new object[] { new ColumnClickEventArgs(column) });
                     }
+                    string[] bySize = sizes.OrderBy(size => size).SelectMany(size => new[] { size.ToString(), size.ToString() }).ToArray();
 
+                    Assert.Equal(Enumerable.Range(1, sizes.Length).SelectMany(group => new[] { group.ToString(), group.ToString() }), Column(3));
                     ClickHeader(2);
-                    Assert.Equal(new[] { "9", "9", "10", "10", "100", "100" }, Column(2));
+                    Assert.Equal(bySize, Column(2));
                     ClickHeader(2);
-                    Assert.Equal(new[] { "100", "100", "10", "10", "9", "9" }, Column(2));
+                    Assert.Equal(bySize.Reverse(), Column(2));
                     ClickHeader(0);
                     Assert.Equal(Column(0).OrderBy(name => name, StringComparer.CurrentCulture), Column(0));
                     ClickHeader(0);
