@@ -13,6 +13,9 @@ namespace pridaLia.Duplicate_Eliminator
         private static string logFileLoc = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
            "\\Duplicate Eliminator\\Duplicate Eliminator" + DateTime.Now.ToString("MMddyy_hhmmss") + ".log";
 
+        /// <summary>
+        /// Initialized before the writer below, so the log's folder exists when it is opened.
+        /// </summary>
         private static DirectoryInfo logDir = Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Duplicate Eliminator");
 
         /// <summary>
