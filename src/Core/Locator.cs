@@ -95,6 +95,7 @@ namespace pridaLia.Duplicate_Eliminator.Core
             }
             catch (ThreadAbortException)
             {
+                Thread.ResetAbort();
             }
 			catch (Exception error)
             {

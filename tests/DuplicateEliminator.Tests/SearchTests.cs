@@ -116,6 +116,7 @@ namespace DuplicateEliminator.Tests
 
                 PumpUntil(() => !locator.IsRunning);
                 Assert.Empty(locator.Duplicates);
+                Assert.True(locator.SearchTime >= TimeSpan.FromMilliseconds(300));
             }
         }
 
