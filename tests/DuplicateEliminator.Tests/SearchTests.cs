@@ -75,6 +75,20 @@ namespace DuplicateEliminator.Tests
             }
         }
 
+        [Theory]
+        [InlineData(CompareTypeEnum.CRC32)]
+        [InlineData(CompareTypeEnum.MD5)]
+        [InlineData(CompareTypeEnum.BYTE)]
+        public void FilesThatCannotBeReadAreNotDuplicates(CompareTypeEnum compare)
+        {
+            using (TestFiles files = new TestFiles())
+            using (new FileStream(files.Write("a.txt", "123456789"), FileMode.Open, FileAccess.Read, FileShare.None))
+            using (new FileStream(files.Write("b.txt", "abcdefghi"), FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                Assert.Empty(RunLocator(files.Root, false, compare));
+            }
+        }
+
         [Fact]
         public void SubfoldersAreLeftOutWithoutTheSwitch()
         {

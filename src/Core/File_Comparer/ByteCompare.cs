@@ -18,7 +18,7 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
         /// <returns> TRUE if the files are the same, else FALSE.  </returns>
         public static bool Compare(FileType fileA, FileType fileB)
         {
-            // Starts true; only a missing file or a differing byte sets it false.
+            // Starts true; only a missing file, a differing byte or a read error sets it false.
             bool result = true;
 
             //Check to see if the files exist
@@ -27,13 +27,12 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
                 try
                 {
                     //For each file, create a BinaryReader
-                    BinaryReader fileAReader = new BinaryReader(new FileStream(fileA.Location, FileMode.Open, FileAccess.Read,
-                        FileShare.Read, 8192));
+                    using (BinaryReader fileAReader = new BinaryReader(new FileStream(fileA.Location, FileMode.Open, FileAccess.Read,
+                        FileShare.Read, 8192)))
                     // Both streams buffer 8192 bytes, so single-byte reads are mostly served from
                     // memory.
-                    BinaryReader fileBReader = new BinaryReader(new FileStream(fileB.Location, FileMode.Open, FileAccess.Read,
-                        FileShare.Read, 8192));
-
+                    using (BinaryReader fileBReader = new BinaryReader(new FileStream(fileB.Location, FileMode.Open, FileAccess.Read,
+                        FileShare.Read, 8192)))
                     //Walk through every byte in the file, compare each one
                     //STOP when the untrue is found, or when the end of the file is found.
                     while (fileAReader.BaseStream.Position < fileAReader.BaseStream.Length)
@@ -46,17 +45,16 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
                             break;
                         }
                     }
-
-                    fileAReader.Close();
-                    fileBReader.Close();
                 }
                 catch (IOException ex)
                 {
                     LogFile.Write("IOException at Byte file compare- {0}",ex.ToString());
+                    result = false;
                 }
                 catch (Exception ex)
                 {
                     LogFile.Write("Exception at Byte file compare- {0}",ex.ToString());
+                    result = false;
                 }                     
             }
             else

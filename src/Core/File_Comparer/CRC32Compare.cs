@@ -30,23 +30,21 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
                 // file is read at most once.
                 if (fileA.CompareValue.Equals(""))
                 {
-                    FileStream temp = new FileStream(fileA.Location, FileMode.Open, FileAccess.Read,
-                    FileShare.Read, 8192);
-                    fileA.CompareValue = GetCrc32(temp);
-                    temp.Close();
+                    using (FileStream temp = new FileStream(fileA.Location, FileMode.Open, FileAccess.Read,
+                    FileShare.Read, 8192))
+                        fileA.CompareValue = GetCrc32(temp);
                 }
                 if (fileB.CompareValue.Equals(""))
                 {
-                    FileStream temp = new FileStream(fileB.Location, FileMode.Open, FileAccess.Read,
-                    FileShare.Read, 8192);
-                    fileB.CompareValue = GetCrc32(temp);
-                    temp.Close();
+                    using (FileStream temp = new FileStream(fileB.Location, FileMode.Open, FileAccess.Read,
+                    FileShare.Read, 8192))
+                        fileB.CompareValue = GetCrc32(temp);
                 }
             }
             catch (IOException e)
             {
-                // Exceptions are logged and not rethrown; the return below compares whatever
-                // values are stored.
+                // Exceptions are logged and not rethrown; a file whose checksum could not be
+                // computed keeps an empty value, which the return below never counts as a match.
                 LogFile.Write("IOException at CRC32 file compare- {0}",e.ToString());
             }
             catch (Exception e)
@@ -54,7 +52,7 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
                 LogFile.Write("Exception at CRC32 file compare- {0}", e.ToString());
             }
 
-            return fileA.CompareValue == fileB.CompareValue;
+            return !fileA.CompareValue.Equals("") && fileA.CompareValue == fileB.CompareValue;
         }
 
         /// <summary>

@@ -22,22 +22,21 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
             {
                 if (fileA.CompareValue.Equals(""))
                 {
-                    FileStream temp = new FileStream(fileA.Location, FileMode.Open, FileAccess.Read,
-                    FileShare.Read, 8192);
-                    fileA.CompareValue = GetMD5(temp);
-                    temp.Close();
+                    using (FileStream temp = new FileStream(fileA.Location, FileMode.Open, FileAccess.Read,
+                    FileShare.Read, 8192))
+                        fileA.CompareValue = GetMD5(temp);
                 }
                 if (fileB.CompareValue.Equals(""))
                 {
-                    FileStream temp = new FileStream(fileB.Location, FileMode.Open, FileAccess.Read,
-                    FileShare.Read, 8192);
-                    fileB.CompareValue = GetMD5(temp);
-                    temp.Close();
+                    using (FileStream temp = new FileStream(fileB.Location, FileMode.Open, FileAccess.Read,
+                    FileShare.Read, 8192))
+                        fileB.CompareValue = GetMD5(temp);
                 }
             }
             catch (IOException e)
             {
-                // Failures are only logged; the return below compares the values as stored.
+                // Failures are only logged; a file whose hash could not be computed keeps an empty
+                // value, which the return below never counts as a match.
                 LogFile.Write("IOException at MD5 file compare- {0}", e.ToString());
             }
             catch (Exception e)
@@ -45,7 +44,7 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
                 LogFile.Write("Exception at MD5 file compare- {0}", e.ToString());
             }
 
-            return (fileA.CompareValue == fileB.CompareValue);
+            return (!fileA.CompareValue.Equals("") && fileA.CompareValue == fileB.CompareValue);
         }
 
         /// <summary>
