@@ -14,6 +14,10 @@ namespace pridaLia.Duplicate_Eliminator.Core
         /// The list of files found.
         /// </summary>
         private List<FileType> _fileList;
+        /// <summary>
+        /// Full paths of the files in _fileList, so a file reached twice is listed once.
+        /// </summary>
+        private HashSet<string> _filesListed;
         private bool _recursive;
         /// <summary>
         /// Never reset, so a second CompileFileList call on the same instance adds to the earlier
@@ -39,6 +43,7 @@ namespace pridaLia.Duplicate_Eliminator.Core
             _recursive = recursive;
             _fileTypes = fileTypes;
             _fileList = new List<FileType>();
+            _filesListed = new HashSet<string>();
             _fileSizeRestr = fileSizeRestriction;
         }
 
@@ -126,7 +131,8 @@ namespace pridaLia.Duplicate_Eliminator.Core
         {
             FileInfo fileInfo;
 
-            // A file matching more than one pattern is added once per pattern.
+            // A file matching more than one pattern, or found again under another of the given
+            // folders, is added only the first time.
             foreach (string fileType in _fileTypes)
             {
                 foreach (string file in Directory.GetFiles(directory, fileType))
@@ -135,7 +141,7 @@ namespace pridaLia.Duplicate_Eliminator.Core
                     fileInfo = new FileInfo(file);
 
                     //Check and only add if the file size is greater than min set above
-                    if (fileInfo.Length >= _fileSizeRestr)
+                    if (fileInfo.Length >= _fileSizeRestr && _filesListed.Add(fileInfo.FullName))
                     {
                         _fileList.Add(new FileType(fileInfo));
                     }

@@ -90,6 +90,19 @@ namespace DuplicateEliminator.Tests
         }
 
         [Fact]
+        public void AFileMatchingTwoPatternsIsListedOnce()
+        {
+            using (TestFiles files = new TestFiles())
+            {
+                files.Write("a.txt", "123456789");
+                FileList list = new FileList(false, new[] { "*.txt", "a.*" }, 0);
+                list.CompileFileList(new[] { files.Root });
+
+                Assert.Single(list.ListFilesFound);
+            }
+        }
+
+        [Fact]
         public void SubfoldersAreLeftOutWithoutTheSwitch()
         {
             using (TestFiles files = new TestFiles().WithTwoGroups())
