@@ -121,15 +121,17 @@ namespace pridaLia.Duplicate_Eliminator.Core
                 if ((_workerThread != null) && (_workerThread.IsAlive == true))
                 {
                     // Abort raises ThreadAbortException in the worker, which searchThread swallows
-                    // before recording the search time.
+                    // before recording the search time; Join waits for that, since Abort returns
+                    // before the worker has stopped.
                     _workerThread.Abort();
+                    _workerThread.Join();
                 }
             }
             catch (Exception)
             {
             }
-            // Cleared after abort so matches from a stopped search are not reported by the next
-            // read of Duplicates.
+            // Cleared after the worker has ended so matches from a stopped search are not
+            // reported by the next read of Duplicates.
             lock (_duplicates)
                 _duplicates.Clear();
         }

@@ -89,7 +89,7 @@ namespace pridaLia.Duplicate_Eliminator.GUI {
             //Get Search Dirs
             if (buttonSearch.Text.Equals(Properties.Resources.SearchButtonTextStop)) {
                 locator.TerminateThread();
-                buttonSearch.Text = Properties.Resources.SearchButtonTextStop;
+                buttonSearch.Text = Properties.Resources.SearchButtonTextStart;
             }
             else {
                 this.Cursor = Cursors.WaitCursor;
