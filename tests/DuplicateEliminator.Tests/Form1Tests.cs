@@ -1,5 +1,8 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using pridaLia.Duplicate_Eliminator;
 using pridaLia.Duplicate_Eliminator.GUI;
 using Xunit;
 using static DuplicateEliminator.Tests.TestFiles;
@@ -43,6 +46,38 @@ namespace DuplicateEliminator.Tests
             Assert.Equal(1, Settings.Default.CompareType);
             Assert.Equal(4, Settings.Default.SearchFileSize);
             Assert.NotEqual(0, Settings.Default.WindowWidth);
+        }
+
+        static void WriteTheLogAndClose()
+        {
+            LogFile.Write("first run");
+            LogFile.Close();
+        }
+
+        /// <summary>
+        /// A new application domain opens the log anew, with the application-data folder (Mono's
+        /// XDG_CONFIG_HOME) in a profile that has no folder of the program's yet.
+        /// </summary>
+        [Fact]
+        public void TheLogOpensOnAProfileWithoutItsFolder()
+        {
+            using (TestFiles files = new TestFiles())
+            {
+                string before = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", files.Root);
+                AppDomain firstRun = AppDomain.CreateDomain("first run", null, AppDomain.CurrentDomain.SetupInformation);
+                try
+                {
+                    firstRun.DoCallBack(WriteTheLogAndClose);
+                }
+                finally
+                {
+                    AppDomain.Unload(firstRun);
+                    Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", before);
+                }
+
+                Assert.Single(Directory.GetFiles(Path.Combine(files.Root, "Duplicate Eliminator"), "*.log"));
+            }
         }
 
         [Fact]
