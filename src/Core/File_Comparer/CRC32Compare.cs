@@ -70,8 +70,7 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
             // bytes of "123456789" give 0xCBF43926, returned as "3421780262".
             crc32Result = 0xFFFFFFFF;
             byte[] buffer = new byte[BUFFER_SIZE];
-            int readSize = BUFFER_SIZE;
-            int count = stream.Read(buffer, 0, readSize);
+            int count = stream.Read(buffer, 0, BUFFER_SIZE);
             while (count > 0)
             {
                 for (int i = 0; i < count; i++)
@@ -81,7 +80,7 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
                     crc32Result = ((crc32Result) >> 8) ^ crc32Table[(buffer[i]) ^
                     ((crc32Result) & 0x000000FF)];
                 }
-                count = stream.Read(buffer, 0, readSize);
+                count = stream.Read(buffer, 0, BUFFER_SIZE);
             }
             // Decimal text of the inverted value rather than hex, so stored values are at most 10
             // digits.
@@ -105,7 +104,7 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
                 {
                     if ((temp & 1) == 1)
                     {
-                        temp = (uint)((temp >> 1) ^ polynom);
+                        temp = (temp >> 1) ^ polynom;
                     }
                     else
                     {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Windows;
 using System.Threading;
 
 namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
