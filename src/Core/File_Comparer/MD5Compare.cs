@@ -24,13 +24,13 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
                 {
                     using (FileStream temp = new FileStream(fileA.Location, FileMode.Open, FileAccess.Read,
                     FileShare.Read, 8192))
-                        fileA.CompareValue = GetMD5(temp);
+                        fileA.CompareValue = GetSHA1(temp);
                 }
                 if (fileB.CompareValue.Equals(""))
                 {
                     using (FileStream temp = new FileStream(fileB.Location, FileMode.Open, FileAccess.Read,
                     FileShare.Read, 8192))
-                        fileB.CompareValue = GetMD5(temp);
+                        fileB.CompareValue = GetSHA1(temp);
                 }
             }
             catch (IOException e)
@@ -53,7 +53,7 @@ namespace pridaLia.Duplicate_Eliminator.Core.File_Comparer
         /// </summary>
         /// <param name="f"> The file stream to hash. </param>
         /// <returns> A string version of the hash calculated from the file contents. </returns>
-        private static string GetMD5(FileStream f)
+        private static string GetSHA1(FileStream f)
         {
             // Hashes with SHA-1; the 20-byte digest becomes 40 uppercase hex characters.
             SHA1CryptoServiceProvider sha1 = new SHA1CryptoServiceProvider();
